@@ -40,11 +40,15 @@ namespace Normy_pitaniya
             // Convert.ToString turns a missing selection into an empty string, so after OK Group
             // is never null. A null Group therefore means the dialog closed without OK.
             Data.Group = Convert.ToString(comboBox_group2.SelectedItem);
-            // Writes to whichever row switched() last put in Data.position. The third index 0, 1,
-            // 2 is the 3–7, 7–11 and 12–18 band, in spinner order top to bottom.
-            Data.final_result[Data.position, 0, 0] = Convert.ToDouble(numericUpDown1.Value);
-            Data.final_result[Data.position, 0, 1] = Convert.ToDouble(numericUpDown2.Value);
-            Data.final_result[Data.position, 0, 2] = Convert.ToDouble(numericUpDown3.Value);
+            // Writes to the row that switched() last put in Data.position, and to none when it
+            // matched nothing. The third index 0, 1, 2 is the 3–7, 7–11 and 12–18 band, in
+            // spinner order top to bottom.
+            if (Data.position >= 0)
+            {
+                Data.final_result[Data.position, 0, 0] = Convert.ToDouble(numericUpDown1.Value);
+                Data.final_result[Data.position, 0, 1] = Convert.ToDouble(numericUpDown2.Value);
+                Data.final_result[Data.position, 0, 2] = Convert.ToDouble(numericUpDown3.Value);
+            }
             Close();
         }
 
@@ -63,8 +67,8 @@ namespace Normy_pitaniya
             textBox1.Enabled = !Data.Readonly_state;
 
             // The match against Data.Index_text is exact and case-sensitive. If nothing matches,
-            // SelectedIndex stays -1, switched() does nothing, the spinners keep their default of
-            // zero, and OK writes at whatever Data.position already holds.
+            // SelectedIndex stays -1, switched() sets Data.position to -1, the spinners keep their
+            // default of zero, and OK writes no norms.
             for (int i = 0; i < comboBox_group2.Items.Count; i++)   // Поиск по ComboBox
             {
                 if (Data.Index_text == comboBox_group2.Items[i].ToString())
@@ -87,8 +91,8 @@ namespace Normy_pitaniya
         /// Maps the selected group to a row of Data.final_result, or under "[нет]" the product name
         /// in textBox1. It stores the row in Data.position and loads that row's three bands. Case
         /// labels must equal the combo items and product names character for character. An
-        /// unmatched name leaves both Data.position and the spinners as they were. Products use
-        /// rows 0, 1, 2, 4, 7, 9, 11–13 and 20–26; groups use 3, 5, 6, 8, 10, 14–19 and 27. Each
+        /// unmatched name sets Data.position to -1 and leaves the spinners as they were. Products
+        /// use rows 0, 1, 2, 4, 7, 9, 11–13 and 20–26; groups use 3, 5, 6, 8, 10, 14–19 and 27. Each
         /// row belongs to exactly one entry because OK writes back at Data.position, and two
         /// entries sharing a row would share and overwrite each other's norms.
         /// </summary>
@@ -96,6 +100,7 @@ namespace Normy_pitaniya
         {
             try
             {
+                Data.position = -1;
                 // Null when Load found no item equal to Data.Index_text.
                 if (comboBox_group2.SelectedItem != null)
                 {
@@ -320,7 +325,7 @@ namespace Normy_pitaniya
                                             Convert.ToDecimal(Data.final_result[Data.position, 0, 2]), 1);
                                     break;
                             }
-                            // A product name not listed above arrives here with nothing changed.
+                            // A product name not listed above arrives here with Data.position -1.
                             break;
 
                         case "Колбасные изделия":

@@ -240,21 +240,36 @@ namespace Normy_pitaniya.Tests
             Assert.Equal("100", Data.norms_per_kids);
         }
 
+        /// <summary>
+        /// A group or product name that switched() does not know has no row: OK keeps its group
+        /// but writes no norms, not even into the row opened before.
+        /// </summary>
         [Fact]
-        public void Unknown_group_leaves_spinners_at_zero()
+        public void Unknown_group_or_product_leaves_spinners_at_zero_and_writes_no_row()
         {
-            set_row(6, "6;6;6");
+            set_row(0, "1.5;2;3");
             File.AppendAllLines(Data.path_base, new[] { "Яблоко;фрукты" });
             open();
+            list.Items[0].Selected = true;
+            click("button_edit", ok);
             list.Items[16].Selected = true;
             decimal[] shown = null;
             click("button_edit", dialog =>
             {
                 shown = spinners(dialog);
-                dialog.Close();
+                ok(dialog);
+            });
+            click("button_add", dialog =>
+            {
+                find<TextBox>(dialog, "textBox1").Text = "Груша";
+                find<NumericUpDown>(dialog, "numericUpDown1").Value = 9;
+                ok(dialog);
             });
 
             Assert.Equal(new[] { 0m, 0m, 0m }, shown);
+            Assert.Equal("Груша;[нет]", File.ReadAllLines(Data.path_base)[17]);
+            Assert.Equal(new[] { 1.5, 2, 3 }, row(0));
+            Assert.Equal(csv.Skip(1), File.ReadAllLines(Data.path_to_csv).Skip(1));
         }
 
         [Fact]
